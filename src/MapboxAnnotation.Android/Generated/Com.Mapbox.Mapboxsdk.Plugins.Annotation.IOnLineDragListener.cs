@@ -3,18 +3,6 @@ using System;
 
 namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation {
 	[global::Android.Runtime.Register ("com/mapbox/mapboxsdk/plugins/annotation/OnLineDragListener", DoNotGenerateAcw=true)]
-	public interface IOnLineDragListener : IJavaObject {
-		[global::Android.Runtime.Register ("onAnnotationDrag", "(Lcom/mapbox/mapboxsdk/plugins/annotation/Line;)V", "GetOnAnnotationDrag_Lcom_mapbox_mapboxsdk_plugins_annotation_Line_Handler")]
-		void OnAnnotationDrag (global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.Line line);
-
-		[global::Android.Runtime.Register ("onAnnotationDragFinished", "(Lcom/mapbox/mapboxsdk/plugins/annotation/Line;)V", "GetOnAnnotationDragFinished_Lcom_mapbox_mapboxsdk_plugins_annotation_Line_Handler")]
-		void OnAnnotationDragFinished (global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.Line line);
-
-		[global::Android.Runtime.Register ("onAnnotationDragStarted", "(Lcom/mapbox/mapboxsdk/plugins/annotation/Line;)V", "GetOnAnnotationDragStarted_Lcom_mapbox_mapboxsdk_plugins_annotation_Line_Handler")]
-		void OnAnnotationDragStarted (global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.Line line);
-	}
-
-	[global::Android.Runtime.Register ("com/mapbox/mapboxsdk/plugins/annotation/OnLineDragListener", DoNotGenerateAcw=true)]
 	internal class IOnLineDragListenerInvoker : global::Java.Lang.Object, IOnLineDragListener {
 
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.JniPeerMembers ("com/mapbox/mapboxsdk/plugins/annotation/OnLineDragListener", typeof (IOnLineDragListenerInvoker));

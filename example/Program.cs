@@ -1,0 +1,47 @@
+// Builds a CircleOptions, a LineOptions and a SymbolOptions with a few values each and prints what their
+// getters read back from the Java side (here the stand-in of stubs/).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Com.Mapbox.Mapboxsdk.Geometry;
+using Com.Mapbox.Mapboxsdk.Plugins.Annotation;
+
+class Program
+{
+	static void Main ()
+	{
+		var circle = new CircleOptions ()
+			.WithLatLng (new LatLng (21.0278, 105.8342))
+			.WithCircleColor ("#ff0000")
+			.WithCircleRadius (new Java.Lang.Float (12f))
+			.WithDraggable (true);
+		Console.WriteLine ($"circle: latLng {Show (circle.LatLng)}, geometry ({circle.Geometry.Longitude ()}, {circle.Geometry.Latitude ()}), " +
+			$"color {circle.CircleColor}, radius {circle.CircleRadius.FloatValue ()}, draggable {circle.Draggable}, blur {circle.CircleBlur?.FloatValue ().ToString () ?? "null"}");
+
+		var line = new LineOptions ()
+			.WithLatLngs (new List<LatLng> { new LatLng (10.762, 106.660), new LatLng (16.054, 108.202), new LatLng (21.028, 105.834) })
+			.WithLineColor ("rgba(0,0,255,1)")
+			.WithLineWidth (new Java.Lang.Float (4.5f));
+		Console.WriteLine ($"line: latLngs [{string.Join (", ", line.LatLngs.Select (Show))}], {line.Geometry.Coordinates ().Count} points in the geometry, " +
+			$"color {line.LineColor}, width {line.LineWidth.FloatValue ()}");
+
+		var symbol = new SymbolOptions ()
+			.WithLatLng (new LatLng (48.8584, 2.2945))
+			.WithTextField ("Eiffel")
+			.WithTextFont (new [] { "Open Sans Bold", "Arial Unicode MS Bold" })
+			.WithTextOffset (new [] { new Java.Lang.Float (0f), new Java.Lang.Float (1.5f) })
+			.WithIconOffset (new [] { new Java.Lang.Float (-2f), new Java.Lang.Float (3f) });
+		Console.WriteLine ($"symbol: latLng {Show (symbol.LatLng)}, text {symbol.TextField}, font [{string.Join (", ", symbol.GetTextFont ())}], " +
+			$"text offset [{Show (symbol.GetTextOffset ())}], icon offset [{Show (symbol.GetIconOffset ())}]");
+	}
+
+	static string Show (LatLng latLng)
+	{
+		return $"({latLng.Latitude}, {latLng.Longitude})";
+	}
+
+	static string Show (Java.Lang.Float[] values)
+	{
+		return string.Join (", ", values.Select (v => v.FloatValue ()));
+	}
+}
