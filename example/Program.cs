@@ -1,8 +1,10 @@
 // Builds a CircleOptions, a LineOptions and a SymbolOptions with a few values each and prints what their
-// getters read back from the Java side (here the stand-in of stubs/).
+// getters read back from the Java side (here the stand-in of stubs/); then plays the Java side of the plugin,
+// handing a Circle and a Line to a listener of its own, and prints the calls that the listener got.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Runtime;
 using Com.Mapbox.Mapboxsdk.Geometry;
 using Com.Mapbox.Mapboxsdk.Plugins.Annotation;
 
@@ -33,6 +35,31 @@ class Program
 			.WithIconOffset (new [] { new Java.Lang.Float (-2f), new Java.Lang.Float (3f) });
 		Console.WriteLine ($"symbol: latLng {Show (symbol.LatLng)}, text {symbol.TextField}, font [{string.Join (", ", symbol.GetTextFont ())}], " +
 			$"text offset [{Show (symbol.GetTextOffset ())}], icon offset [{Show (symbol.GetIconOffset ())}]");
+
+		const string plugin = "com/mapbox/mapboxsdk/plugins/annotation/";
+		var listener = new Listener ();
+		IntPtr javaCircle = JNIEnv.AllocObject (JNIEnv.FindClass (plugin + "Circle"));
+		IntPtr javaLine = JNIEnv.AllocObject (JNIEnv.FindClass (plugin + "Line"));
+		Console.WriteLine ($"Java hands Circle 0x{javaCircle.ToInt64 ():x} and Line 0x{javaLine.ToInt64 ():x} to the listener");
+		foreach (var method in new [] { "onAnnotationDragStarted", "onAnnotationDrag", "onAnnotationDragFinished" }) {
+			IntPtr id = JNIEnv.GetMethodID (JNIEnv.FindClass (plugin + "OnCircleDragListener"), method, "(L" + plugin + "Circle;)V");
+			JNIEnv.CallVoidMethod (listener.Handle, id, new JValue (javaCircle));
+		}
+		IntPtr onClick = JNIEnv.GetMethodID (JNIEnv.FindClass (plugin + "OnLineClickListener"), "onAnnotationClick", "(L" + plugin + "Line;)V");
+		JNIEnv.CallVoidMethod (listener.Handle, onClick, new JValue (javaLine));
+	}
+
+	class Listener : Java.Lang.Object, IOnCircleDragListener, IOnLineClickListener
+	{
+		public void OnAnnotationDragStarted (Circle circle) => Got ("OnAnnotationDragStarted", circle);
+		public void OnAnnotationDrag (Circle circle) => Got ("OnAnnotationDrag", circle);
+		public void OnAnnotationDragFinished (Circle circle) => Got ("OnAnnotationDragFinished", circle);
+		public void OnAnnotationClick (Line line) => Got ("OnAnnotationClick", line);
+
+		static void Got (string method, Java.Lang.Object annotation)
+		{
+			Console.WriteLine ($"listener got {method} ({annotation.GetType ().Name} 0x{annotation.Handle.ToInt64 ():x})");
+		}
 	}
 
 	static string Show (LatLng latLng)
