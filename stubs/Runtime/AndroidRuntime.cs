@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using Java.Interop;
 
 namespace Android.Runtime {
@@ -37,7 +36,6 @@ namespace Android.Runtime {
 		TransferLocalRef = 1,
 	}
 
-	[StructLayout (LayoutKind.Sequential)]
 	public struct JValue {
 		readonly IntPtr l;
 

@@ -305,7 +305,7 @@ namespace Android.Runtime {
 
 		internal static object Call (JavaObject self, string name, string signature, params object[] args)
 		{
-			return Invoke (self, GetMethod (self?.Class ?? FindClass ("java/lang/Object"), name, signature), args);
+			return Invoke (self, GetMethod (self.Class, name, signature), args);
 		}
 
 		internal static object CallStatic (string className, string name, string signature, params object[] args)
