@@ -2,6 +2,8 @@
 // registry serves, on the in-process Java side of JavaSide.cs: the options builders, whose withX keeps the value
 // and returns this and whose getX gives it back, the annotations Circle, Fill, Line and Symbol, and the listener
 // interfaces. LatLng and LatLngs are kept as the geometry, as the plugin's comments say.
+using System.Linq;
+
 namespace Android.Runtime {
 
 	static class AnnotationPluginLibrary {
@@ -20,24 +22,13 @@ namespace Android.Runtime {
 				"lineJoin:String lineOffset:Float lineOpacity:Float linePattern:String lineWidth:Float");
 			line.Method ("withLatLngs", "(" + List + ")L" + Package + "LineOptions;", (self, args) => {
 				var latLngs = (JavaObject) args [0];
-				JavaObject points = null;
-				if (latLngs != null) {
-					points = JavaSide.New ("java/util/ArrayList", "()V");
-					for (int i = 0; i < (int) JavaSide.Call (latLngs, "size", "()I"); i++)
-						JavaSide.Call (points, "add", "(Ljava/lang/Object;)Z", ToPoint ((JavaObject) JavaSide.Call (latLngs, "get", "(I)Ljava/lang/Object;", i)));
-				}
-				self ["geometry"] = points == null ? null : JavaSide.CallStatic ("com/mapbox/geojson/LineString", "fromLngLats", "(" + List + ")Lcom/mapbox/geojson/LineString;", points);
+				self ["geometry"] = latLngs == null ? null : JavaSide.CallStatic ("com/mapbox/geojson/LineString", "fromLngLats", "(" + List + ")Lcom/mapbox/geojson/LineString;",
+					JavaSide.NewList (JavaSide.Items (latLngs).Select (ToPoint)));
 				return self;
 			});
 			line.Method ("getLatLngs", "()" + List, (self, args) => {
 				var geometry = (JavaObject) self ["geometry"];
-				if (geometry == null)
-					return null;
-				var points = (JavaObject) JavaSide.Call (geometry, "coordinates", "()" + List);
-				var latLngs = JavaSide.New ("java/util/ArrayList", "()V");
-				for (int i = 0; i < (int) JavaSide.Call (points, "size", "()I"); i++)
-					JavaSide.Call (latLngs, "add", "(Ljava/lang/Object;)Z", ToLatLng ((JavaObject) JavaSide.Call (points, "get", "(I)Ljava/lang/Object;", i)));
-				return latLngs;
+				return geometry == null ? null : JavaSide.NewList (JavaSide.Items ((JavaObject) JavaSide.Call (geometry, "coordinates", "()" + List)).Select (ToLatLng));
 			});
 			var symbol = Options ("SymbolOptions", "data:JsonElement draggable:boolean geometry:Point iconAnchor:String iconColor:String iconHaloBlur:Float " +
 				"iconHaloColor:String iconHaloWidth:Float iconImage:String iconOffset:Float[] iconOpacity:Float iconRotate:Float iconSize:Float " +
@@ -101,13 +92,13 @@ namespace Android.Runtime {
 			c.Method ("getLatLng", "()" + LatLng, (self, args) => self ["geometry"] == null ? null : ToLatLng ((JavaObject) self ["geometry"]));
 		}
 
-		static object ToPoint (JavaObject latLng)
+		static JavaObject ToPoint (JavaObject latLng)
 		{
-			return JavaSide.CallStatic ("com/mapbox/geojson/Point", "fromLngLat", "(DD)" + Point,
+			return (JavaObject) JavaSide.CallStatic ("com/mapbox/geojson/Point", "fromLngLat", "(DD)" + Point,
 				JavaSide.Call (latLng, "getLongitude", "()D"), JavaSide.Call (latLng, "getLatitude", "()D"));
 		}
 
-		static object ToLatLng (JavaObject point)
+		static JavaObject ToLatLng (JavaObject point)
 		{
 			return JavaSide.New ("com/mapbox/mapboxsdk/geometry/LatLng", "(DD)V",
 				JavaSide.Call (point, "latitude", "()D"), JavaSide.Call (point, "longitude", "()D"));

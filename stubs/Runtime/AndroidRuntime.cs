@@ -3,6 +3,7 @@
 // with the members that the bindings call, answered by the in-process Java side of JavaSide.cs.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Java.Interop;
 
@@ -134,8 +135,7 @@ namespace Android.Runtime {
 
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue[] constructorParameters)
 		{
-			var self = JavaSide.Deref (instance);
-			JavaSide.Invoke (self, JavaSide.GetMethod (self.Class, "<init>", signature), JavaSide.Args (signature, (i, kind) => constructorParameters [i].ToJava ()));
+			JavaSide.Call (JavaSide.Deref (instance), "<init>", signature, JavaSide.Args (signature, (i, kind) => constructorParameters [i].ToJava ()));
 		}
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
@@ -193,23 +193,12 @@ namespace Android.Runtime {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			var list = JavaSide.Deref (handle);
-			if (list == null)
-				return null;
-			int size = (int) JavaSide.Call (list, "size", "()I");
-			var items = new List<T> (size);
-			for (int i = 0; i < size; i++)
-				items.Add ((T) JavaSide.ToManaged ((JavaObject) JavaSide.Call (list, "get", "(I)Ljava/lang/Object;", i), typeof (T)));
-			return items;
+			return list == null ? null : JavaSide.Items (list).Select (item => (T) JavaSide.ToManaged (item, typeof (T))).ToList ();
 		}
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 		{
-			if (items == null)
-				return IntPtr.Zero;
-			var list = JavaSide.New ("java/util/ArrayList", "()V");
-			foreach (var item in items)
-				JavaSide.Call (list, "add", "(Ljava/lang/Object;)Z", JavaSide.ToJava (item));
-			return list.Handle;
+			return items == null ? IntPtr.Zero : JavaSide.NewList (items.Select (item => JavaSide.ToJava (item))).Handle;
 		}
 	}
 }

@@ -121,8 +121,7 @@ namespace Java.Interop {
 
 		public unsafe void FinishCreateInstance (string constructorSignature, IJavaObject self, JniArgumentValue* parameters)
 		{
-			var o = JavaSide.Deref (self.Handle);
-			JavaSide.Invoke (o, JavaSide.GetMethod (o.Class, "<init>", constructorSignature), JniArgumentValue.Args (constructorSignature, parameters));
+			JavaSide.Call (JavaSide.Deref (self.Handle), "<init>", constructorSignature, JniArgumentValue.Args (constructorSignature, parameters));
 		}
 
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaObject self, JniArgumentValue* parameters)

@@ -308,6 +308,22 @@ namespace Android.Runtime {
 			return Invoke (self, GetMethod (self.Class, name, signature), args);
 		}
 
+		// The items of a java.util.List, through its size () and get (int).
+		internal static IEnumerable<JavaObject> Items (JavaObject list)
+		{
+			int size = (int) Call (list, "size", "()I");
+			for (int i = 0; i < size; i++)
+				yield return (JavaObject) Call (list, "get", "(I)Ljava/lang/Object;", i);
+		}
+
+		internal static JavaObject NewList (IEnumerable<JavaObject> items)
+		{
+			var list = New ("java/util/ArrayList", "()V");
+			foreach (var item in items)
+				Call (list, "add", "(Ljava/lang/Object;)Z", item);
+			return list;
+		}
+
 		internal static object CallStatic (string className, string name, string signature, params object[] args)
 		{
 			return Invoke (null, GetMethod (FindClass (className), name, signature), args);
