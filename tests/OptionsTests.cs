@@ -61,6 +61,9 @@ public class OptionsTests
 		Assert.Equal (new [] { (1.0, 2.0), (3.0, 4.0), (5.0, 6.0) }, LatLngs (options.LatLngs));
 		Assert.Same (options, options.WithGeometry (LineString.FromLngLats (new List<Point> { Point.FromLngLat (7, 8), Point.FromLngLat (9, 10) })));
 		Assert.Equal (new [] { (8.0, 7.0), (10.0, 9.0) }, LatLngs (options.LatLngs));
+		// "If both Geometry and LatLngs are specified, the Geometry is used", in either order.
+		options.WithLatLngs (new List<LatLng> { new LatLng (1, 2) });
+		Assert.Equal (new [] { (8.0, 7.0), (10.0, 9.0) }, LatLngs (options.LatLngs));
 	}
 
 	[Fact]

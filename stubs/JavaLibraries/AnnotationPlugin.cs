@@ -1,7 +1,8 @@
 // Stand-in for the Java side of the Mapbox annotation plugin (com.mapbox.mapboxsdk.plugins.annotation), which no
 // registry serves, on the in-process Java side of JavaSide.cs: the options builders, whose withX keeps the value
 // and returns this and whose getX gives it back, the annotations Circle, Fill, Line and Symbol, and the listener
-// interfaces. LatLng and LatLngs are kept as the geometry, as the plugin's comments say.
+// interfaces. LatLng is kept as the geometry, and LatLngs make the geometry when none is given, as the plugin's
+// comments say.
 using System.Linq;
 
 namespace Android.Runtime {
@@ -21,13 +22,17 @@ namespace Android.Runtime {
 			var line = Options ("LineOptions", "data:JsonElement draggable:boolean geometry:LineString lineBlur:Float lineColor:String lineGapWidth:Float " +
 				"lineJoin:String lineOffset:Float lineOpacity:Float linePattern:String lineWidth:Float");
 			line.Method ("withLatLngs", "(" + List + ")L" + Package + "LineOptions;", (self, args) => {
-				var latLngs = (JavaObject) args [0];
-				self ["geometry"] = latLngs == null ? null : JavaSide.CallStatic ("com/mapbox/geojson/LineString", "fromLngLats", "(" + List + ")Lcom/mapbox/geojson/LineString;",
-					JavaSide.NewList (JavaSide.Items (latLngs).Select (ToPoint)));
+				self ["latLngs"] = args [0];
 				return self;
 			});
+			// A geometry that was given is used; else it is made from the LatLngs.
+			line.Method ("getGeometry", "()Lcom/mapbox/geojson/LineString;", (self, args) => {
+				var latLngs = (JavaObject) self ["latLngs"];
+				return self ["geometry"] ?? (latLngs == null ? null : JavaSide.CallStatic ("com/mapbox/geojson/LineString", "fromLngLats", "(" + List + ")Lcom/mapbox/geojson/LineString;",
+					JavaSide.NewList (JavaSide.Items (latLngs).Select (ToPoint))));
+			});
 			line.Method ("getLatLngs", "()" + List, (self, args) => {
-				var geometry = (JavaObject) self ["geometry"];
+				var geometry = (JavaObject) JavaSide.Call (self, "getGeometry", "()Lcom/mapbox/geojson/LineString;");
 				return geometry == null ? null : JavaSide.NewList (JavaSide.Items ((JavaObject) JavaSide.Call (geometry, "coordinates", "()" + List)).Select (ToLatLng));
 			});
 			var symbol = Options ("SymbolOptions", "data:JsonElement draggable:boolean geometry:Point iconAnchor:String iconColor:String iconHaloBlur:Float " +
