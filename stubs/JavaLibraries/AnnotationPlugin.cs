@@ -10,6 +10,7 @@ namespace Android.Runtime {
 	static class AnnotationPluginLibrary {
 		const string Package = "com/mapbox/mapboxsdk/plugins/annotation/";
 		const string Point = "Lcom/mapbox/geojson/Point;";
+		const string LineString = "Lcom/mapbox/geojson/LineString;";
 		const string LatLng = "Lcom/mapbox/mapboxsdk/geometry/LatLng;";
 		const string List = "Ljava/util/List;";
 
@@ -22,17 +23,15 @@ namespace Android.Runtime {
 			var line = Options ("LineOptions", "data:JsonElement draggable:boolean geometry:LineString lineBlur:Float lineColor:String lineGapWidth:Float " +
 				"lineJoin:String lineOffset:Float lineOpacity:Float linePattern:String lineWidth:Float");
 			line.Method ("withLatLngs", "(" + List + ")L" + Package + "LineOptions;", (self, args) => {
-				self ["latLngs"] = args [0];
+				var latLngs = (JavaObject) args [0];
+				self ["latLngsGeometry"] = latLngs == null ? null : JavaSide.CallStatic ("com/mapbox/geojson/LineString", "fromLngLats", "(" + List + ")" + LineString,
+					JavaSide.NewList (JavaSide.Items (latLngs).Select (ToPoint)));
 				return self;
 			});
-			// A geometry that was given is used; else it is made from the LatLngs.
-			line.Method ("getGeometry", "()Lcom/mapbox/geojson/LineString;", (self, args) => {
-				var latLngs = (JavaObject) self ["latLngs"];
-				return self ["geometry"] ?? (latLngs == null ? null : JavaSide.CallStatic ("com/mapbox/geojson/LineString", "fromLngLats", "(" + List + ")Lcom/mapbox/geojson/LineString;",
-					JavaSide.NewList (JavaSide.Items (latLngs).Select (ToPoint))));
-			});
+			// A geometry that was given is used; else the one made from the LatLngs.
+			line.Method ("getGeometry", "()" + LineString, (self, args) => self ["geometry"] ?? self ["latLngsGeometry"]);
 			line.Method ("getLatLngs", "()" + List, (self, args) => {
-				var geometry = (JavaObject) JavaSide.Call (self, "getGeometry", "()Lcom/mapbox/geojson/LineString;");
+				var geometry = (JavaObject) JavaSide.Call (self, "getGeometry", "()" + LineString);
 				return geometry == null ? null : JavaSide.NewList (JavaSide.Items ((JavaObject) JavaSide.Call (geometry, "coordinates", "()" + List)).Select (ToLatLng));
 			});
 			var symbol = Options ("SymbolOptions", "data:JsonElement draggable:boolean geometry:Point iconAnchor:String iconColor:String iconHaloBlur:Float " +
@@ -66,7 +65,7 @@ namespace Android.Runtime {
 			case "String[]": return "[Ljava/lang/String;";
 			case "JsonElement": return "Lcom/google/gson/JsonElement;";
 			case "Point": return Point;
-			case "LineString": return "Lcom/mapbox/geojson/LineString;";
+			case "LineString": return LineString;
 			default: throw new JavaError ("no Java type " + type);
 			}
 		}
