@@ -483,8 +483,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithData_Lcom_google_gson_JsonElement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_jsonElement)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::GoogleGson.JsonElement p0 = global::Java.Lang.Object.GetObject<global::GoogleGson.JsonElement> (native_jsonElement, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithData (p0);
+			global::GoogleGson.JsonElement jsonElement = global::Java.Lang.Object.GetObject<global::GoogleGson.JsonElement> (native_jsonElement, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithData (jsonElement);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -558,8 +558,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithGeometry_Lcom_mapbox_geojson_LineString_ (IntPtr jnienv, IntPtr native__this, IntPtr native_geometry)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Geojson.LineString p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.LineString> (native_geometry, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithGeometry (p0);
+			global::Com.Mapbox.Geojson.LineString geometry = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.LineString> (native_geometry, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithGeometry (geometry);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -596,8 +596,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLatLngs_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_latLngs)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::Com.Mapbox.Mapboxsdk.Geometry.LatLng> p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Mapboxsdk.Geometry.LatLng>.FromJniHandle (native_latLngs, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLatLngs (p0);
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Mapboxsdk.Geometry.LatLng> latLngs = global::Android.Runtime.JavaList<global::Com.Mapbox.Mapboxsdk.Geometry.LatLng>.FromJniHandle (native_latLngs, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLatLngs (latLngs);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -635,8 +635,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineBlur_Ljava_lang_Float_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineBlur)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Float p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineBlur, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineBlur (p0);
+			global::Java.Lang.Float lineBlur = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineBlur, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineBlur (lineBlur);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -673,8 +673,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineColor)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_lineColor, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineColor (p0);
+			string lineColor = JNIEnv.GetString (native_lineColor, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineColor (lineColor);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -712,8 +712,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineGapWidth_Ljava_lang_Float_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineGapWidth)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Float p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineGapWidth, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineGapWidth (p0);
+			global::Java.Lang.Float lineGapWidth = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineGapWidth, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineGapWidth (lineGapWidth);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -750,8 +750,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineJoin_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineJoin)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_lineJoin, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineJoin (p0);
+			string lineJoin = JNIEnv.GetString (native_lineJoin, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineJoin (lineJoin);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -789,8 +789,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineOffset_Ljava_lang_Float_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineOffset)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Float p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineOffset, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineOffset (p0);
+			global::Java.Lang.Float lineOffset = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineOffset, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineOffset (lineOffset);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -827,8 +827,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineOpacity_Ljava_lang_Float_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineOpacity)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Float p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineOpacity, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineOpacity (p0);
+			global::Java.Lang.Float lineOpacity = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineOpacity, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineOpacity (lineOpacity);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -865,8 +865,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLinePattern_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_linePattern)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_linePattern, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLinePattern (p0);
+			string linePattern = JNIEnv.GetString (native_linePattern, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLinePattern (linePattern);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -904,8 +904,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 		static IntPtr n_WithLineWidth_Ljava_lang_Float_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineWidth)
 		{
 			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Float p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineWidth, JniHandleOwnership.DoNotTransfer);
-			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineWidth (p0);
+			global::Java.Lang.Float lineWidth = global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (native_lineWidth, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.LineOptions __ret = __this.WithLineWidth (lineWidth);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
