@@ -110,9 +110,9 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation {
 		public EventHandler<LineClickEventArgs> Handler;
 		public void OnAnnotationClick (Line line)
 		{
-			var lambda = Handler;
-			if(lambda != null)
-				lambda (sender, new LineClickEventArgs(line));
+			var handler = Handler;
+			if(handler != null)
+				handler (sender, new LineClickEventArgs(line));
 		}
 
 		internal static bool __IsEmpty (IOnLineClickListenerImplementor value)

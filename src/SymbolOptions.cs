@@ -40,8 +40,8 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 				return;
 
 			try {
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
