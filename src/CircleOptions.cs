@@ -8,7 +8,7 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.mapboxsdk.plugins.annotation']/class[@name='CircleOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/mapboxsdk/plugins/annotation/CircleOptions", DoNotGenerateAcw=true)]
 	public class CircleOptions : global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.Options {
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/mapboxsdk/plugins/annotation/CircleOptions", typeof (global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.CircleOptions));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/mapboxsdk/plugins/annotation/CircleOptions", typeof (global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.CircleOptions));
 
 		internal static new IntPtr class_ref {
 			get {

@@ -27,7 +27,7 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation {
 
 		IntPtr class_ref;
 
-		public static new IOnCircleDragListener GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static IOnCircleDragListener GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IOnCircleDragListener> (handle, transfer);
 		}

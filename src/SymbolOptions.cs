@@ -8,9 +8,9 @@ namespace Com.Mapbox.Mapboxsdk.Plugins.Annotation
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.mapboxsdk.plugins.annotation']/class[@name='SymbolOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/mapboxsdk/plugins/annotation/SymbolOptions", DoNotGenerateAcw=true)]
 	public class SymbolOptions : global::Com.Mapbox.Mapboxsdk.Plugins.Annotation.Options {
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/mapboxsdk/plugins/annotation/SymbolOptions", typeof (SymbolOptions));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/mapboxsdk/plugins/annotation/SymbolOptions", typeof (SymbolOptions));
 
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
